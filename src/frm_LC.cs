@@ -6,7 +6,7 @@ namespace LANNOTRA
     {
         public frm_LC(CIO io, bool ifOffline)
         {
-            Text = io.module.ID;
+            Text = io.module.ID + "====[" + io.module.Firmware + "]";
             Controls.Add(new Label { AutoSize = true, Text = "Firmware " + io.module.Firmware + (ifOffline ? ", offline" : "") });
             Controls.Add(new Button { Text = "OK", Top = 30, DialogResult = DialogResult.OK });
         }
